@@ -899,5 +899,29 @@ namespace ValreNia.SyncWithMobileAPI {
         public void GetUsedAccessCodeAsync(string companyID, string username, string password, string locationID) {
             this.GetUsedAccessCodeAsync(companyID, username, password, locationID, null);
         }
+        
+        /// <summary>
+        /// Creates the shared callback on first use, then queues the same four values.
+        /// </summary>
+        public void GetUsedAccessCodeAsync(string companyID, string username, string password, string locationID, object userState) {
+            if ((this.GetUsedAccessCodeOperationCompleted == null)) {
+                this.GetUsedAccessCodeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUsedAccessCodeOperationCompleted);
+            }
+            this.InvokeAsync("GetUsedAccessCode", new object[] {
+                        companyID,
+                        username,
+                        password,
+                        locationID}, this.GetUsedAccessCodeOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Raised when the access code request completes.
+        /// </summary>
+        private void OnGetUsedAccessCodeOperationCompleted(object arg) {
+            if ((this.GetUsedAccessCodeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUsedAccessCodeCompleted(this, new GetUsedAccessCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -192,9 +192,9 @@ namespace ValreNia.SyncWithMobileAPI {
         
         private System.Threading.SendOrPostCallback GetCompanyIdByNORDETRACompanyUrlOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetMessagesForCompGenieSiteOperationCompleted;
+        private System.Threading.SendOrPostCallback GetMessagesForSelneToSiteOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetMessageContentForCompGenieSiteOperationCompleted;
+        private System.Threading.SendOrPostCallback GetMessageContentForSelneToSiteOperationCompleted;
         
         private System.Threading.SendOrPostCallback UpdateCompetitionLocationAnnouncementCountOperationCompleted;
         
@@ -557,9 +557,9 @@ namespace ValreNia.SyncWithMobileAPI {
         
         public event GetCompanyIdByNORDETRACompanyUrlCompletedEventHandler GetCompanyIdByNORDETRACompanyUrlCompleted;
         
-        public event GetMessagesForCompGenieSiteCompletedEventHandler GetMessagesForCompGenieSiteCompleted;
+        public event GetMessagesForSelneToSiteCompletedEventHandler GetMessagesForSelneToSiteCompleted;
         
-        public event GetMessageContentForCompGenieSiteCompletedEventHandler GetMessageContentForCompGenieSiteCompleted;
+        public event GetMessageContentForSelneToSiteCompletedEventHandler GetMessageContentForSelneToSiteCompleted;
         
         public event UpdateCompetitionLocationAnnouncementCountCompletedEventHandler UpdateCompetitionLocationAnnouncementCountCompleted;
         
@@ -676,6 +676,19 @@ namespace ValreNia.SyncWithMobileAPI {
         public event GetCompanyReviewStatusCompletedEventHandler GetCompanyReviewStatusCompleted;
         
         public event GetEventPurchaseStatusCompletedEventHandler GetEventPurchaseStatusCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
 

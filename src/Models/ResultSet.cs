@@ -1,0 +1,7 @@
+namespace ValreNia.Models
+{
+    public class ResultSet<T>
+    {
+        public T Data { get; set; }
+    }
+}
