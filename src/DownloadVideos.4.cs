@@ -105,6 +105,7 @@ namespace ValreNia
             videosInGrid = new List<VideoInGrid>();
             if (eventMediaPriceModel.IsEventExistsOnMediaCP && eventMediaPriceModel.IsEventMediaPriceExists == false)
             {
+                videosDataGrid.Rows.Clear();
                 return;
             }
             IsStudioOptInEnabled = false;
