@@ -63,7 +63,6 @@ void Answer(HttpListenerContext context)
     string Argument(string name) => operation.Element(tempuri + name)?.Value;
     if (credential != expectedCredential)
     {
-        Console.WriteLine("BAD CRED: " + envelope);
         SendFault(context, "The SyncCredential header is not valid.");
         return;
     }

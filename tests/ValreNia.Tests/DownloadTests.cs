@@ -16,15 +16,7 @@ namespace ValreNia.Tests
     public class DownloadTests
     {
         private const string Storage = "http://localhost:4568/dance-videos/";
-        private static readonly string DallasFolder = DownloadVideosTests.Dallas.Replace('/', '_');
-
-        private static DownloadVideos OpenDallas(string folder)
-        {
-            var window = Ui.OpenWindow(folder);
-            Ui.Choose(window, "cmbCompany", "Starlight Dance Competition");
-            Ui.Choose(window, "cmbLocation", DownloadVideosTests.Dallas);
-            return window;
-        }
+        private static readonly string DallasFolder = DownloadVideosTests.DallasFolder;
 
         private static void Tick(DownloadVideos window, params int[] rows)
         {
@@ -65,7 +57,7 @@ namespace ValreNia.Tests
             Environment.SetEnvironmentVariable("EXPLORER_LOG", explorerLog);
             Ui.Run(ui =>
             {
-                var window = OpenDallas("");
+                var window = DownloadVideosTests.OpenDallas("");
                 Ui.Find<Button>(window, "btnOpenDownloadFolder").PerformClick();
                 Assert.Equal(new[] { "Please select a folder to download." }, ui.Messages);
 
@@ -83,7 +75,7 @@ namespace ValreNia.Tests
             var folder = Ui.NewFolder();
             Ui.Run(ui =>
             {
-                var window = OpenDallas(folder);
+                var window = DownloadVideosTests.OpenDallas(folder);
                 Tick(window, 0, 1, 6, 7);
                 Ui.Find<Button>(window, "btnStartToDownload").PerformClick();
                 Ui.PumpUntil(() => Ui.Find<Button>(window, "btnStartToDownload").Enabled);
@@ -109,7 +101,7 @@ namespace ValreNia.Tests
             {
                 Ui.Run(ui =>
                 {
-                    var window = OpenDallas(Ui.NewFolder());
+                    var window = DownloadVideosTests.OpenDallas(Ui.NewFolder());
                     Ui.Find<Button>(window, "btnStartToDownload").PerformClick();
                     Assert.Equal(new[] { "No video is selected." }, ui.Messages);
 
@@ -147,7 +139,7 @@ namespace ValreNia.Tests
             {
                 Ui.Run(ui =>
                 {
-                    var window = OpenDallas(folder);
+                    var window = DownloadVideosTests.OpenDallas(folder);
                     Tick(window, 4, 5);
                     Ui.Find<Button>(window, "btnStartToDownload").PerformClick();
                     Ui.PumpUntil(() => Ui.Find<Button>(window, "btnStartToDownload").Enabled);
@@ -188,7 +180,7 @@ namespace ValreNia.Tests
         {
             WithALargeFile(folder => Ui.Run(ui =>
             {
-                var window = OpenDallas(folder);
+                var window = DownloadVideosTests.OpenDallas(folder);
                 Tick(window, 0);
                 Ui.Find<Button>(window, "btnStartToDownload").PerformClick();
                 ui.Answer = DialogResult.Yes;
@@ -205,7 +197,7 @@ namespace ValreNia.Tests
         {
             WithALargeFile(folder => Ui.Run(ui =>
             {
-                var window = OpenDallas(folder);
+                var window = DownloadVideosTests.OpenDallas(folder);
                 Tick(window, 0);
                 Ui.Find<Button>(window, "btnStartToDownload").PerformClick();
                 window.Close();

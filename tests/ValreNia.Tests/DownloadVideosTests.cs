@@ -14,7 +14,16 @@ namespace ValreNia.Tests
     public class DownloadVideosTests
     {
         public static readonly string Dallas = "Dallas " + new DateTime(2026, 3, 14).ToShortDateString();
+        public static readonly string DallasFolder = Dallas.Replace('/', '_');
         private const string Starlight = "Starlight Dance Competition";
+
+        public static DownloadVideos OpenDallas(string folder)
+        {
+            var window = Ui.OpenWindow(folder);
+            Ui.Choose(window, "cmbCompany", Starlight);
+            Ui.Choose(window, "cmbLocation", Dallas);
+            return window;
+        }
 
         [Fact]
         public void SignIn_ListsTheStudiosCompanies()
@@ -65,13 +74,11 @@ namespace ValreNia.Tests
         public void ChooseLocation_ListsPerformanceCritiqueAndDirectPathRows()
         {
             var folder = Ui.NewFolder();
-            Directory.CreateDirectory(Path.Combine(folder, Dallas.Replace('/', '_')));
-            File.WriteAllText(Path.Combine(folder, Dallas.Replace('/', '_'), "Firebird_101 Critique1.mp4"), "already here");
+            Directory.CreateDirectory(Path.Combine(folder, DallasFolder));
+            File.WriteAllText(Path.Combine(folder, DallasFolder, "Firebird_101 Critique1.mp4"), "already here");
             Ui.Run(ui =>
             {
-                var window = Ui.OpenWindow(folder);
-                Ui.Choose(window, "cmbCompany", Starlight);
-                Ui.Choose(window, "cmbLocation", Dallas);
+                var window = OpenDallas(folder);
                 var rows = Ui.Rows(window);
                 Assert.Equal(
                     new[] { "Firebird|Performance", "Firebird Critique1|Critique", "Firebird Critique2|Critique", "Firebird Critique3|Critique", "Swan Song Critique1|Critique", "Swan Song Critique2|Critique", "City Lights|Performance", "City Lights Critique1|Critique", "City Lights Critique2|Critique" },
@@ -87,13 +94,11 @@ namespace ValreNia.Tests
         public void SelectButtons_TickTheRowsTheyNameThatAreNotDownloaded()
         {
             var folder = Ui.NewFolder();
-            Directory.CreateDirectory(Path.Combine(folder, Dallas.Replace('/', '_')));
-            File.WriteAllText(Path.Combine(folder, Dallas.Replace('/', '_'), "Firebird_101.mp4"), "already here");
+            Directory.CreateDirectory(Path.Combine(folder, DallasFolder));
+            File.WriteAllText(Path.Combine(folder, DallasFolder, "Firebird_101.mp4"), "already here");
             Ui.Run(ui =>
             {
-                var window = Ui.OpenWindow(folder);
-                Ui.Choose(window, "cmbCompany", Starlight);
-                Ui.Choose(window, "cmbLocation", Dallas);
+                var window = OpenDallas(folder);
                 Func<string> ticked = () => string.Join(",", Ui.Rows(window).Where(r => Ui.Cell(r, "Selected") == "True").Select(r => r.Index));
 
                 Ui.Find<Button>(window, "btnSelectAllCritiques").PerformClick();
@@ -128,9 +133,7 @@ namespace ValreNia.Tests
         {
             Ui.Run(ui =>
             {
-                var window = Ui.OpenWindow(Ui.NewFolder());
-                Ui.Choose(window, "cmbCompany", Starlight);
-                Ui.Choose(window, "cmbLocation", Dallas);
+                var window = OpenDallas(Ui.NewFolder());
                 Assert.NotEmpty(Ui.Rows(window));
                 Ui.Choose(window, "cmbLocation", "Houston " + new DateTime(2025, 11, 8).ToShortDateString());
                 Assert.Empty(Ui.Rows(window));
