@@ -14,49 +14,33 @@ namespace ValreNia.Code.SyncWithDanceVideo
     {
         public static StudioVideosInfo GetStudioVideosInfo(string username, string password, ref string message)
         {
-            try
-            {
-                using (var service = new WebService1())
-                {
-                    return JsonConvert.DeserializeObject<StudioVideosInfo>(service.GetStudioVideosInfo(username, password));
-                }
-            }
-            catch (Exception ex)
-            {
-                message = ex.Message;
-                return null;
-            }
+            return Call(service => JsonConvert.DeserializeObject<StudioVideosInfo>(service.GetStudioVideosInfo(username, password)), ref message);
         }
 
         public static List<VideoDetails> GetStudioVideosList(string username, string password, string companyUserId, string locationId, ref string message)
         {
+            return Call(service => JsonConvert.DeserializeObject<List<VideoDetails>>(service.GetStudioVideosList(username, password, companyUserId, locationId)), ref message);
+        }
+
+        public static string GetUploadInfo(ref string errorMessage)
+        {
+            var username = SettingsProcessor.Settings.VideoServiceUsername;
+            var password = Security.DecryptDES(SettingsProcessor.Settings.VideoServicePassword, Security.EntryKey);
+            return Call(service => service.GetUploadInfo(username, password), ref errorMessage);
+        }
+
+        private static T Call<T>(Func<WebService1, T> call, ref string message) where T : class
+        {
             try
             {
                 using (var service = new WebService1())
                 {
-                    return JsonConvert.DeserializeObject<List<VideoDetails>>(service.GetStudioVideosList(username, password, companyUserId, locationId));
+                    return call(service);
                 }
             }
             catch (Exception ex)
             {
                 message = ex.Message;
-                return null;
-            }
-        }
-
-        public static string GetUploadInfo(ref string errorMessage)
-        {
-            var settings = SettingsProcessor.Settings;
-            try
-            {
-                using (var service = new WebService1())
-                {
-                    return service.GetUploadInfo(settings.VideoServiceUsername, Security.DecryptDES(settings.VideoServicePassword, Security.EntryKey));
-                }
-            }
-            catch (Exception ex)
-            {
-                errorMessage = ex.Message;
                 return null;
             }
         }
