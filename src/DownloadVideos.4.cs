@@ -122,10 +122,15 @@ namespace ValreNia
                             var richResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Models.ResultSet<Models.StudiosOptInEnabledModel>>(await response.Content.ReadAsStringAsync());
                             IsStudioOptInEnabled = richResult.Data.StudioOptInEnabledModel.Any(p => string.Equals(p.StudioEmail, username, StringComparison.OrdinalIgnoreCase));                   
                         }
+                        else
+                        {
+                            MessageBox.Show("Failed to get the opt-in studios, performance videos are not shown: " + (int)response.StatusCode + " " + response.ReasonPhrase);
+                        }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Failed to get the opt-in studios, performance videos are not shown: " + ex.Message);
                 }
             }
             bool canShowPerformanceVideo = ((eventMediaPriceModel.IsMediaOptInEnabled && IsStudioOptInEnabled) || eventMediaPriceModel.IsEventFree);
@@ -156,7 +161,7 @@ namespace ValreNia
                         videosInGrid.Add(new VideoInGrid {
                             VideoName = video.RoutineTitle + (directPath.Type == 0 ? "" : " Critique" + directPath.Type.ToString()),
                             Selected = false,
-                            Status = GetStatusOfVideo(video, false, directPath.Type),
+                            Status = GetStatusOfVideo(video, directPath.Type == 0, directPath.Type),
                             VideoID = video.VideoID,
                             IsPerformanceVideo = directPath.Type == 0,
                             JudgeNumber = directPath.Type,
