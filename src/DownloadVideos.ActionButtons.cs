@@ -58,8 +58,8 @@ namespace ValreNia
             if (cmbLocation.SelectedIndex > 0)
             {
                 var location = cmbLocation.SelectedItem as Code.SyncWithDanceVideo.Models.LocationInfo;
-                var locatioName = Utility.FilterTextForCreateFile(location.LocationName);
-                downloadFolder = System.IO.Path.Combine(downloadFolder, locatioName);
+                var locationName = Utility.FilterTextForCreateFile(location.LocationName);
+                downloadFolder = System.IO.Path.Combine(downloadFolder, locationName);
                 if (!Directory.Exists(downloadFolder))
                 {
                     Directory.CreateDirectory(downloadFolder);

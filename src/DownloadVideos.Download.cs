@@ -99,8 +99,8 @@ namespace ValreNia
         {
             string parentFolder = DownloadFolderPath;
             var location = cmbLocation.SelectedItem as LocationInfo;
-            var locatioName = Utility.FilterTextForCreateFile(location.LocationName);
-            parentFolder = System.IO.Path.Combine(parentFolder, locatioName);
+            var locationName = Utility.FilterTextForCreateFile(location.LocationName);
+            parentFolder = System.IO.Path.Combine(parentFolder, locationName);
 
             var videoName = video.RoutineTitle;
             if (!string.IsNullOrEmpty(video.EntryId))

@@ -14,11 +14,11 @@ namespace ValreNia
                 var row = videosDataGrid.Rows[i];
                 var videoID = row.Cells[ColumnVideoID].Value.ToString();
                 var isPerformanceVideo = (bool)row.Cells[ColumnIsPerformanceVideo].FormattedValue;
-                var judgeNnumber = Convert.ToInt32(row.Cells[ColumnJudgeNumber].Value.ToString());
+                var judgeNumber = Convert.ToInt32(row.Cells[ColumnJudgeNumber].Value.ToString());
 
                 var video = currentVideosList.Find(c => c.VideoID == videoID);
 
-                string status = GetStatusOfVideo(video, isPerformanceVideo, judgeNnumber);
+                string status = GetStatusOfVideo(video, isPerformanceVideo, judgeNumber);
                 row.Cells[ColumnStatus].Value = status;
 
                 if (status == "Downloaded")

@@ -15,12 +15,12 @@ namespace ValreNia
             }
             else
             {
-                bool hasPerformanceVideo = VideoPerformanceIsNotPurchased(videoDetails);
+                bool performanceVideoIsNotPurchased = VideoPerformanceIsNotPurchased(videoDetails);
                 if (videoDetails.IsExpired)
                 {
                     status = "Available";
                 }
-                else if (isPerformanceVideo && hasPerformanceVideo)
+                else if (isPerformanceVideo && performanceVideoIsNotPurchased)
                 {
                     status = "Available";
                 }
