@@ -173,14 +173,14 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetUploadInfo), new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       })[0];
     }
 
     public void GetUploadInfoAsync(string username, string password)
     {
-      this.GetUploadInfoAsync(username, password, (object) null);
+      this.GetUploadInfoAsync(username, password, null);
     }
 
     public void GetUploadInfoAsync(string username, string password, object userState)
@@ -189,8 +189,8 @@ namespace ValreNia.WebDanceVideo
         this.GetUploadInfoOperationCompleted = new SendOrPostCallback(this.OnGetUploadInfoOperationCompleted);
       this.InvokeAsync("GetUploadInfo", new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       }, this.GetUploadInfoOperationCompleted, userState);
     }
 
@@ -199,7 +199,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetUploadInfoCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetUploadInfoCompleted((object) this, new GetUploadInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetUploadInfoCompleted(this, new GetUploadInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/Authentication", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -208,14 +208,14 @@ namespace ValreNia.WebDanceVideo
     {
       return (bool) this.Invoke(nameof (Authentication), new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       })[0];
     }
 
     public void AuthenticationAsync(string username, string password)
     {
-      this.AuthenticationAsync(username, password, (object) null);
+      this.AuthenticationAsync(username, password, null);
     }
 
     public void AuthenticationAsync(string username, string password, object userState)
@@ -224,8 +224,8 @@ namespace ValreNia.WebDanceVideo
         this.AuthenticationOperationCompleted = new SendOrPostCallback(this.OnAuthenticationOperationCompleted);
       this.InvokeAsync("Authentication", new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       }, this.AuthenticationOperationCompleted, userState);
     }
 
@@ -234,7 +234,7 @@ namespace ValreNia.WebDanceVideo
       if (this.AuthenticationCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.AuthenticationCompleted((object) this, new AuthenticationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.AuthenticationCompleted(this, new AuthenticationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/RemoveVideos", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -243,14 +243,14 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (RemoveVideos), new object[2]
       {
-        (object) VideoId,
-        (object) videoTypes
+        VideoId,
+        videoTypes
       })[0];
     }
 
     public void RemoveVideosAsync(Guid VideoId, string videoTypes)
     {
-      this.RemoveVideosAsync(VideoId, videoTypes, (object) null);
+      this.RemoveVideosAsync(VideoId, videoTypes, null);
     }
 
     public void RemoveVideosAsync(Guid VideoId, string videoTypes, object userState)
@@ -259,8 +259,8 @@ namespace ValreNia.WebDanceVideo
         this.RemoveVideosOperationCompleted = new SendOrPostCallback(this.OnRemoveVideosOperationCompleted);
       this.InvokeAsync("RemoveVideos", new object[2]
       {
-        (object) VideoId,
-        (object) videoTypes
+        VideoId,
+        videoTypes
       }, this.RemoveVideosOperationCompleted, userState);
     }
 
@@ -269,7 +269,7 @@ namespace ValreNia.WebDanceVideo
       if (this.RemoveVideosCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.RemoveVideosCompleted((object) this, new RemoveVideosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.RemoveVideosCompleted(this, new RemoveVideosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -278,15 +278,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (AddVideosNewBatch), new object[3]
       {
-        (object) models,
-        (object) username,
-        (object) password
+        models,
+        username,
+        password
       })[0];
     }
 
     public void AddVideosNewBatchAsync(AddVideoModel[] models, string username, string password)
     {
-      this.AddVideosNewBatchAsync(models, username, password, (object) null);
+      this.AddVideosNewBatchAsync(models, username, password, null);
     }
 
     public void AddVideosNewBatchAsync(AddVideoModel[] models, string username, string password, object userState)
@@ -295,9 +295,9 @@ namespace ValreNia.WebDanceVideo
         this.AddVideosNewBatchOperationCompleted = new SendOrPostCallback(this.OnAddVideosNewBatchOperationCompleted);
       this.InvokeAsync("AddVideosNewBatch", new object[3]
       {
-        (object) models,
-        (object) username,
-        (object) password
+        models,
+        username,
+        password
       }, this.AddVideosNewBatchOperationCompleted, userState);
     }
 
@@ -306,7 +306,7 @@ namespace ValreNia.WebDanceVideo
       if (this.AddVideosNewBatchCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.AddVideosNewBatchCompleted((object) this, new AddVideosNewBatchCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.AddVideosNewBatchCompleted(this, new AddVideosNewBatchCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -315,14 +315,14 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (AddVideosNew), new object[2]
       {
-        (object) model,
-        (object) userid
+        model,
+        userid
       })[0];
     }
 
     public void AddVideosNewAsync(AddVideoModel model, string userid)
     {
-      this.AddVideosNewAsync(model, userid, (object) null);
+      this.AddVideosNewAsync(model, userid, null);
     }
 
     public void AddVideosNewAsync(AddVideoModel model, string userid, object userState)
@@ -331,8 +331,8 @@ namespace ValreNia.WebDanceVideo
         this.AddVideosNewOperationCompleted = new SendOrPostCallback(this.OnAddVideosNewOperationCompleted);
       this.InvokeAsync("AddVideosNew", new object[2]
       {
-        (object) model,
-        (object) userid
+        model,
+        userid
       }, this.AddVideosNewOperationCompleted, userState);
     }
 
@@ -341,7 +341,7 @@ namespace ValreNia.WebDanceVideo
       if (this.AddVideosNewCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.AddVideosNewCompleted((object) this, new AddVideosNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.AddVideosNewCompleted(this, new AddVideosNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/AddUploadedArchive", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -350,15 +350,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (AddUploadedArchive), new object[3]
       {
-        (object) model,
-        (object) username,
-        (object) password
+        model,
+        username,
+        password
       })[0];
     }
 
     public void AddUploadedArchiveAsync(UploadedArchiveModel model, string username, string password)
     {
-      this.AddUploadedArchiveAsync(model, username, password, (object) null);
+      this.AddUploadedArchiveAsync(model, username, password, null);
     }
 
     public void AddUploadedArchiveAsync(UploadedArchiveModel model, string username, string password, object userState)
@@ -367,9 +367,9 @@ namespace ValreNia.WebDanceVideo
         this.AddUploadedArchiveOperationCompleted = new SendOrPostCallback(this.OnAddUploadedArchiveOperationCompleted);
       this.InvokeAsync("AddUploadedArchive", new object[3]
       {
-        (object) model,
-        (object) username,
-        (object) password
+        model,
+        username,
+        password
       }, this.AddUploadedArchiveOperationCompleted, userState);
     }
 
@@ -378,7 +378,7 @@ namespace ValreNia.WebDanceVideo
       if (this.AddUploadedArchiveCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.AddUploadedArchiveCompleted((object) this, new AddUploadedArchiveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.AddUploadedArchiveCompleted(this, new AddUploadedArchiveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -387,16 +387,16 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetUploadedArchive), new object[4]
       {
-        (object) locationId,
-        (object) sessionId,
-        (object) username,
-        (object) password
+        locationId,
+        sessionId,
+        username,
+        password
       })[0];
     }
 
     public void GetUploadedArchiveAsync(string locationId, string sessionId, string username, string password)
     {
-      this.GetUploadedArchiveAsync(locationId, sessionId, username, password, (object) null);
+      this.GetUploadedArchiveAsync(locationId, sessionId, username, password, null);
     }
 
     public void GetUploadedArchiveAsync(string locationId, string sessionId, string username, string password, object userState)
@@ -405,10 +405,10 @@ namespace ValreNia.WebDanceVideo
         this.GetUploadedArchiveOperationCompleted = new SendOrPostCallback(this.OnGetUploadedArchiveOperationCompleted);
       this.InvokeAsync("GetUploadedArchive", new object[4]
       {
-        (object) locationId,
-        (object) sessionId,
-        (object) username,
-        (object) password
+        locationId,
+        sessionId,
+        username,
+        password
       }, this.GetUploadedArchiveOperationCompleted, userState);
     }
 
@@ -417,7 +417,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetUploadedArchiveCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetUploadedArchiveCompleted((object) this, new GetUploadedArchiveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetUploadedArchiveCompleted(this, new GetUploadedArchiveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/AddJudgeVideo", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -426,13 +426,13 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (AddJudgeVideo), new object[1]
       {
-        (object) model
+        model
       })[0];
     }
 
     public void AddJudgeVideoAsync(AddJudgeVideoModel model)
     {
-      this.AddJudgeVideoAsync(model, (object) null);
+      this.AddJudgeVideoAsync(model, null);
     }
 
     public void AddJudgeVideoAsync(AddJudgeVideoModel model, object userState)
@@ -441,7 +441,7 @@ namespace ValreNia.WebDanceVideo
         this.AddJudgeVideoOperationCompleted = new SendOrPostCallback(this.OnAddJudgeVideoOperationCompleted);
       this.InvokeAsync("AddJudgeVideo", new object[1]
       {
-        (object) model
+        model
       }, this.AddJudgeVideoOperationCompleted, userState);
     }
 
@@ -450,7 +450,7 @@ namespace ValreNia.WebDanceVideo
       if (this.AddJudgeVideoCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.AddJudgeVideoCompleted((object) this, new AddJudgeVideoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.AddJudgeVideoCompleted(this, new AddJudgeVideoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -459,13 +459,13 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (AddSmallVideo), new object[1]
       {
-        (object) model
+        model
       })[0];
     }
 
     public void AddSmallVideoAsync(AddSmallVideoModel model)
     {
-      this.AddSmallVideoAsync(model, (object) null);
+      this.AddSmallVideoAsync(model, null);
     }
 
     public void AddSmallVideoAsync(AddSmallVideoModel model, object userState)
@@ -474,7 +474,7 @@ namespace ValreNia.WebDanceVideo
         this.AddSmallVideoOperationCompleted = new SendOrPostCallback(this.OnAddSmallVideoOperationCompleted);
       this.InvokeAsync("AddSmallVideo", new object[1]
       {
-        (object) model
+        model
       }, this.AddSmallVideoOperationCompleted, userState);
     }
 
@@ -483,7 +483,7 @@ namespace ValreNia.WebDanceVideo
       if (this.AddSmallVideoCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.AddSmallVideoCompleted((object) this, new AddSmallVideoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.AddSmallVideoCompleted(this, new AddSmallVideoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/AddVideos", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -492,15 +492,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (AddVideos), new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) syncData
+        username,
+        password,
+        syncData
       })[0];
     }
 
     public void AddVideosAsync(string username, string password, byte[] syncData)
     {
-      this.AddVideosAsync(username, password, syncData, (object) null);
+      this.AddVideosAsync(username, password, syncData, null);
     }
 
     public void AddVideosAsync(string username, string password, byte[] syncData, object userState)
@@ -509,9 +509,9 @@ namespace ValreNia.WebDanceVideo
         this.AddVideosOperationCompleted = new SendOrPostCallback(this.OnAddVideosOperationCompleted);
       this.InvokeAsync("AddVideos", new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) syncData
+        username,
+        password,
+        syncData
       }, this.AddVideosOperationCompleted, userState);
     }
 
@@ -520,7 +520,7 @@ namespace ValreNia.WebDanceVideo
       if (this.AddVideosCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.AddVideosCompleted((object) this, new AddVideosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.AddVideosCompleted(this, new AddVideosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -529,15 +529,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (AddLocationAndStudioForAccessCode), new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) syncData
+        username,
+        password,
+        syncData
       })[0];
     }
 
     public void AddLocationAndStudioForAccessCodeAsync(string username, string password, byte[] syncData)
     {
-      this.AddLocationAndStudioForAccessCodeAsync(username, password, syncData, (object) null);
+      this.AddLocationAndStudioForAccessCodeAsync(username, password, syncData, null);
     }
 
     public void AddLocationAndStudioForAccessCodeAsync(string username, string password, byte[] syncData, object userState)
@@ -546,9 +546,9 @@ namespace ValreNia.WebDanceVideo
         this.AddLocationAndStudioForAccessCodeOperationCompleted = new SendOrPostCallback(this.OnAddLocationAndStudioForAccessCodeOperationCompleted);
       this.InvokeAsync("AddLocationAndStudioForAccessCode", new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) syncData
+        username,
+        password,
+        syncData
       }, this.AddLocationAndStudioForAccessCodeOperationCompleted, userState);
     }
 
@@ -557,7 +557,7 @@ namespace ValreNia.WebDanceVideo
       if (this.AddLocationAndStudioForAccessCodeCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.AddLocationAndStudioForAccessCodeCompleted((object) this, new AddLocationAndStudioForAccessCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.AddLocationAndStudioForAccessCodeCompleted(this, new AddLocationAndStudioForAccessCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -566,16 +566,16 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (DeleteRoutineJudge), new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) routineID,
-        (object) judgeNumber
+        username,
+        password,
+        routineID,
+        judgeNumber
       })[0];
     }
 
     public void DeleteRoutineJudgeAsync(string username, string password, string routineID, int judgeNumber)
     {
-      this.DeleteRoutineJudgeAsync(username, password, routineID, judgeNumber, (object) null);
+      this.DeleteRoutineJudgeAsync(username, password, routineID, judgeNumber, null);
     }
 
     public void DeleteRoutineJudgeAsync(string username, string password, string routineID, int judgeNumber, object userState)
@@ -584,10 +584,10 @@ namespace ValreNia.WebDanceVideo
         this.DeleteRoutineJudgeOperationCompleted = new SendOrPostCallback(this.OnDeleteRoutineJudgeOperationCompleted);
       this.InvokeAsync("DeleteRoutineJudge", new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) routineID,
-        (object) judgeNumber
+        username,
+        password,
+        routineID,
+        judgeNumber
       }, this.DeleteRoutineJudgeOperationCompleted, userState);
     }
 
@@ -596,7 +596,7 @@ namespace ValreNia.WebDanceVideo
       if (this.DeleteRoutineJudgeCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.DeleteRoutineJudgeCompleted((object) this, new DeleteRoutineJudgeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.DeleteRoutineJudgeCompleted(this, new DeleteRoutineJudgeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/DeleteRoutine", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -605,15 +605,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (DeleteRoutine), new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) routineID
+        username,
+        password,
+        routineID
       })[0];
     }
 
     public void DeleteRoutineAsync(string username, string password, string routineID)
     {
-      this.DeleteRoutineAsync(username, password, routineID, (object) null);
+      this.DeleteRoutineAsync(username, password, routineID, null);
     }
 
     public void DeleteRoutineAsync(string username, string password, string routineID, object userState)
@@ -622,9 +622,9 @@ namespace ValreNia.WebDanceVideo
         this.DeleteRoutineOperationCompleted = new SendOrPostCallback(this.OnDeleteRoutineOperationCompleted);
       this.InvokeAsync("DeleteRoutine", new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) routineID
+        username,
+        password,
+        routineID
       }, this.DeleteRoutineOperationCompleted, userState);
     }
 
@@ -633,7 +633,7 @@ namespace ValreNia.WebDanceVideo
       if (this.DeleteRoutineCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.DeleteRoutineCompleted((object) this, new DeleteRoutineCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.DeleteRoutineCompleted(this, new DeleteRoutineCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -642,13 +642,13 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetStudiosAccessCodesNew), new object[1]
       {
-        (object) locationID
+        locationID
       })[0];
     }
 
     public void GetStudiosAccessCodesNewAsync(string locationID)
     {
-      this.GetStudiosAccessCodesNewAsync(locationID, (object) null);
+      this.GetStudiosAccessCodesNewAsync(locationID, null);
     }
 
     public void GetStudiosAccessCodesNewAsync(string locationID, object userState)
@@ -657,7 +657,7 @@ namespace ValreNia.WebDanceVideo
         this.GetStudiosAccessCodesNewOperationCompleted = new SendOrPostCallback(this.OnGetStudiosAccessCodesNewOperationCompleted);
       this.InvokeAsync("GetStudiosAccessCodesNew", new object[1]
       {
-        (object) locationID
+        locationID
       }, this.GetStudiosAccessCodesNewOperationCompleted, userState);
     }
 
@@ -666,7 +666,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetStudiosAccessCodesNewCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetStudiosAccessCodesNewCompleted((object) this, new GetStudiosAccessCodesNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetStudiosAccessCodesNewCompleted(this, new GetStudiosAccessCodesNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/GetStudiosAccessCodes", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -675,15 +675,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetStudiosAccessCodes), new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) locationID
+        username,
+        password,
+        locationID
       })[0];
     }
 
     public void GetStudiosAccessCodesAsync(string username, string password, string locationID)
     {
-      this.GetStudiosAccessCodesAsync(username, password, locationID, (object) null);
+      this.GetStudiosAccessCodesAsync(username, password, locationID, null);
     }
 
     public void GetStudiosAccessCodesAsync(string username, string password, string locationID, object userState)
@@ -692,9 +692,9 @@ namespace ValreNia.WebDanceVideo
         this.GetStudiosAccessCodesOperationCompleted = new SendOrPostCallback(this.OnGetStudiosAccessCodesOperationCompleted);
       this.InvokeAsync("GetStudiosAccessCodes", new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) locationID
+        username,
+        password,
+        locationID
       }, this.GetStudiosAccessCodesOperationCompleted, userState);
     }
 
@@ -703,7 +703,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetStudiosAccessCodesCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetStudiosAccessCodesCompleted((object) this, new GetStudiosAccessCodesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetStudiosAccessCodesCompleted(this, new GetStudiosAccessCodesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -712,14 +712,14 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetUserIdByUserInf), new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       })[0];
     }
 
     public void GetUserIdByUserInfAsync(string username, string password)
     {
-      this.GetUserIdByUserInfAsync(username, password, (object) null);
+      this.GetUserIdByUserInfAsync(username, password, null);
     }
 
     public void GetUserIdByUserInfAsync(string username, string password, object userState)
@@ -728,8 +728,8 @@ namespace ValreNia.WebDanceVideo
         this.GetUserIdByUserInfOperationCompleted = new SendOrPostCallback(this.OnGetUserIdByUserInfOperationCompleted);
       this.InvokeAsync("GetUserIdByUserInf", new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       }, this.GetUserIdByUserInfOperationCompleted, userState);
     }
 
@@ -738,7 +738,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetUserIdByUserInfCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetUserIdByUserInfCompleted((object) this, new GetUserIdByUserInfCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetUserIdByUserInfCompleted(this, new GetUserIdByUserInfCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/GetS3BucketInfo", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -747,15 +747,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetS3BucketInfo), new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) bucketName
+        username,
+        password,
+        bucketName
       })[0];
     }
 
     public void GetS3BucketInfoAsync(string username, string password, string bucketName)
     {
-      this.GetS3BucketInfoAsync(username, password, bucketName, (object) null);
+      this.GetS3BucketInfoAsync(username, password, bucketName, null);
     }
 
     public void GetS3BucketInfoAsync(string username, string password, string bucketName, object userState)
@@ -764,9 +764,9 @@ namespace ValreNia.WebDanceVideo
         this.GetS3BucketInfoOperationCompleted = new SendOrPostCallback(this.OnGetS3BucketInfoOperationCompleted);
       this.InvokeAsync("GetS3BucketInfo", new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) bucketName
+        username,
+        password,
+        bucketName
       }, this.GetS3BucketInfoOperationCompleted, userState);
     }
 
@@ -775,7 +775,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetS3BucketInfoCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetS3BucketInfoCompleted((object) this, new GetS3BucketInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetS3BucketInfoCompleted(this, new GetS3BucketInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/GetDigitalOceanBucketInfo", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -784,15 +784,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetDigitalOceanBucketInfo), new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) bucketName
+        username,
+        password,
+        bucketName
       })[0];
     }
 
     public void GetDigitalOceanBucketInfoAsync(string username, string password, string bucketName)
     {
-      this.GetDigitalOceanBucketInfoAsync(username, password, bucketName, (object) null);
+      this.GetDigitalOceanBucketInfoAsync(username, password, bucketName, null);
     }
 
     public void GetDigitalOceanBucketInfoAsync(string username, string password, string bucketName, object userState)
@@ -801,9 +801,9 @@ namespace ValreNia.WebDanceVideo
         this.GetDigitalOceanBucketInfoOperationCompleted = new SendOrPostCallback(this.OnGetDigitalOceanBucketInfoOperationCompleted);
       this.InvokeAsync("GetDigitalOceanBucketInfo", new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) bucketName
+        username,
+        password,
+        bucketName
       }, this.GetDigitalOceanBucketInfoOperationCompleted, userState);
     }
 
@@ -812,7 +812,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetDigitalOceanBucketInfoCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetDigitalOceanBucketInfoCompleted((object) this, new GetDigitalOceanBucketInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetDigitalOceanBucketInfoCompleted(this, new GetDigitalOceanBucketInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -821,14 +821,14 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetBunnyBucketInfo), new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       })[0];
     }
 
     public void GetBunnyBucketInfoAsync(string username, string password)
     {
-      this.GetBunnyBucketInfoAsync(username, password, (object) null);
+      this.GetBunnyBucketInfoAsync(username, password, null);
     }
 
     public void GetBunnyBucketInfoAsync(string username, string password, object userState)
@@ -837,8 +837,8 @@ namespace ValreNia.WebDanceVideo
         this.GetBunnyBucketInfoOperationCompleted = new SendOrPostCallback(this.OnGetBunnyBucketInfoOperationCompleted);
       this.InvokeAsync("GetBunnyBucketInfo", new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       }, this.GetBunnyBucketInfoOperationCompleted, userState);
     }
 
@@ -847,7 +847,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetBunnyBucketInfoCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetBunnyBucketInfoCompleted((object) this, new GetBunnyBucketInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetBunnyBucketInfoCompleted(this, new GetBunnyBucketInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/GetMediaConvertInfo", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -856,14 +856,14 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetMediaConvertInfo), new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       })[0];
     }
 
     public void GetMediaConvertInfoAsync(string username, string password)
     {
-      this.GetMediaConvertInfoAsync(username, password, (object) null);
+      this.GetMediaConvertInfoAsync(username, password, null);
     }
 
     public void GetMediaConvertInfoAsync(string username, string password, object userState)
@@ -872,8 +872,8 @@ namespace ValreNia.WebDanceVideo
         this.GetMediaConvertInfoOperationCompleted = new SendOrPostCallback(this.OnGetMediaConvertInfoOperationCompleted);
       this.InvokeAsync("GetMediaConvertInfo", new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       }, this.GetMediaConvertInfoOperationCompleted, userState);
     }
 
@@ -882,7 +882,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetMediaConvertInfoCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetMediaConvertInfoCompleted((object) this, new GetMediaConvertInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetMediaConvertInfoCompleted(this, new GetMediaConvertInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/GetDropboxBucketInfo", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -891,15 +891,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetDropboxBucketInfo), new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) bucketName
+        username,
+        password,
+        bucketName
       })[0];
     }
 
     public void GetDropboxBucketInfoAsync(string username, string password, string bucketName)
     {
-      this.GetDropboxBucketInfoAsync(username, password, bucketName, (object) null);
+      this.GetDropboxBucketInfoAsync(username, password, bucketName, null);
     }
 
     public void GetDropboxBucketInfoAsync(string username, string password, string bucketName, object userState)
@@ -908,9 +908,9 @@ namespace ValreNia.WebDanceVideo
         this.GetDropboxBucketInfoOperationCompleted = new SendOrPostCallback(this.OnGetDropboxBucketInfoOperationCompleted);
       this.InvokeAsync("GetDropboxBucketInfo", new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) bucketName
+        username,
+        password,
+        bucketName
       }, this.GetDropboxBucketInfoOperationCompleted, userState);
     }
 
@@ -919,7 +919,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetDropboxBucketInfoCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetDropboxBucketInfoCompleted((object) this, new GetDropboxBucketInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetDropboxBucketInfoCompleted(this, new GetDropboxBucketInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -928,16 +928,16 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetVideoPath), new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) locationID,
-        (object) editOrderID
+        username,
+        password,
+        locationID,
+        editOrderID
       })[0];
     }
 
     public void GetVideoPathAsync(string username, string password, string locationID, string editOrderID)
     {
-      this.GetVideoPathAsync(username, password, locationID, editOrderID, (object) null);
+      this.GetVideoPathAsync(username, password, locationID, editOrderID, null);
     }
 
     public void GetVideoPathAsync(string username, string password, string locationID, string editOrderID, object userState)
@@ -946,10 +946,10 @@ namespace ValreNia.WebDanceVideo
         this.GetVideoPathOperationCompleted = new SendOrPostCallback(this.OnGetVideoPathOperationCompleted);
       this.InvokeAsync("GetVideoPath", new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) locationID,
-        (object) editOrderID
+        username,
+        password,
+        locationID,
+        editOrderID
       }, this.GetVideoPathOperationCompleted, userState);
     }
 
@@ -958,7 +958,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetVideoPathCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetVideoPathCompleted((object) this, new GetVideoPathCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetVideoPathCompleted(this, new GetVideoPathCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -967,16 +967,16 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetS3BucketInfoForSite), new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) siteDomain,
-        (object) productType
+        username,
+        password,
+        siteDomain,
+        productType
       })[0];
     }
 
     public void GetS3BucketInfoForSiteAsync(string username, string password, string siteDomain, string productType)
     {
-      this.GetS3BucketInfoForSiteAsync(username, password, siteDomain, productType, (object) null);
+      this.GetS3BucketInfoForSiteAsync(username, password, siteDomain, productType, null);
     }
 
     public void GetS3BucketInfoForSiteAsync(string username, string password, string siteDomain, string productType, object userState)
@@ -985,10 +985,10 @@ namespace ValreNia.WebDanceVideo
         this.GetS3BucketInfoForSiteOperationCompleted = new SendOrPostCallback(this.OnGetS3BucketInfoForSiteOperationCompleted);
       this.InvokeAsync("GetS3BucketInfoForSite", new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) siteDomain,
-        (object) productType
+        username,
+        password,
+        siteDomain,
+        productType
       }, this.GetS3BucketInfoForSiteOperationCompleted, userState);
     }
 
@@ -997,7 +997,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetS3BucketInfoForSiteCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetS3BucketInfoForSiteCompleted((object) this, new GetS3BucketInfoForSiteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetS3BucketInfoForSiteCompleted(this, new GetS3BucketInfoForSiteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/GetStudioVideosInfo", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -1006,14 +1006,14 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetStudioVideosInfo), new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       })[0];
     }
 
     public void GetStudioVideosInfoAsync(string username, string password)
     {
-      this.GetStudioVideosInfoAsync(username, password, (object) null);
+      this.GetStudioVideosInfoAsync(username, password, null);
     }
 
     public void GetStudioVideosInfoAsync(string username, string password, object userState)
@@ -1022,8 +1022,8 @@ namespace ValreNia.WebDanceVideo
         this.GetStudioVideosInfoOperationCompleted = new SendOrPostCallback(this.OnGetStudioVideosInfoOperationCompleted);
       this.InvokeAsync("GetStudioVideosInfo", new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       }, this.GetStudioVideosInfoOperationCompleted, userState);
     }
 
@@ -1032,7 +1032,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetStudioVideosInfoCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetStudioVideosInfoCompleted((object) this, new GetStudioVideosInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetStudioVideosInfoCompleted(this, new GetStudioVideosInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -1041,16 +1041,16 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetStudioVideosList), new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) companyUserId,
-        (object) locationId
+        username,
+        password,
+        companyUserId,
+        locationId
       })[0];
     }
 
     public void GetStudioVideosListAsync(string username, string password, string companyUserId, string locationId)
     {
-      this.GetStudioVideosListAsync(username, password, companyUserId, locationId, (object) null);
+      this.GetStudioVideosListAsync(username, password, companyUserId, locationId, null);
     }
 
     public void GetStudioVideosListAsync(string username, string password, string companyUserId, string locationId, object userState)
@@ -1059,10 +1059,10 @@ namespace ValreNia.WebDanceVideo
         this.GetStudioVideosListOperationCompleted = new SendOrPostCallback(this.OnGetStudioVideosListOperationCompleted);
       this.InvokeAsync("GetStudioVideosList", new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) companyUserId,
-        (object) locationId
+        username,
+        password,
+        companyUserId,
+        locationId
       }, this.GetStudioVideosListOperationCompleted, userState);
     }
 
@@ -1071,7 +1071,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetStudioVideosListCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetStudioVideosListCompleted((object) this, new GetStudioVideosListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetStudioVideosListCompleted(this, new GetStudioVideosListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -1080,16 +1080,16 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetStudioVideosListByEmail), new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) studioEmail,
-        (object) locationId
+        username,
+        password,
+        studioEmail,
+        locationId
       })[0];
     }
 
     public void GetStudioVideosListByEmailAsync(string username, string password, string studioEmail, string locationId)
     {
-      this.GetStudioVideosListByEmailAsync(username, password, studioEmail, locationId, (object) null);
+      this.GetStudioVideosListByEmailAsync(username, password, studioEmail, locationId, null);
     }
 
     public void GetStudioVideosListByEmailAsync(string username, string password, string studioEmail, string locationId, object userState)
@@ -1098,10 +1098,10 @@ namespace ValreNia.WebDanceVideo
         this.GetStudioVideosListByEmailOperationCompleted = new SendOrPostCallback(this.OnGetStudioVideosListByEmailOperationCompleted);
       this.InvokeAsync("GetStudioVideosListByEmail", new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) studioEmail,
-        (object) locationId
+        username,
+        password,
+        studioEmail,
+        locationId
       }, this.GetStudioVideosListByEmailOperationCompleted, userState);
     }
 
@@ -1110,7 +1110,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetStudioVideosListByEmailCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetStudioVideosListByEmailCompleted((object) this, new GetStudioVideosListByEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetStudioVideosListByEmailCompleted(this, new GetStudioVideosListByEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -1119,16 +1119,16 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetVideosListByRoutines), new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) entryIds,
-        (object) locationId
+        username,
+        password,
+        entryIds,
+        locationId
       })[0];
     }
 
     public void GetVideosListByRoutinesAsync(string username, string password, string[] entryIds, string locationId)
     {
-      this.GetVideosListByRoutinesAsync(username, password, entryIds, locationId, (object) null);
+      this.GetVideosListByRoutinesAsync(username, password, entryIds, locationId, null);
     }
 
     public void GetVideosListByRoutinesAsync(string username, string password, string[] entryIds, string locationId, object userState)
@@ -1137,10 +1137,10 @@ namespace ValreNia.WebDanceVideo
         this.GetVideosListByRoutinesOperationCompleted = new SendOrPostCallback(this.OnGetVideosListByRoutinesOperationCompleted);
       this.InvokeAsync("GetVideosListByRoutines", new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) entryIds,
-        (object) locationId
+        username,
+        password,
+        entryIds,
+        locationId
       }, this.GetVideosListByRoutinesOperationCompleted, userState);
     }
 
@@ -1149,7 +1149,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetVideosListByRoutinesCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetVideosListByRoutinesCompleted((object) this, new GetVideosListByRoutinesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetVideosListByRoutinesCompleted(this, new GetVideosListByRoutinesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/GetS3FolderNameForCompany", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -1158,13 +1158,13 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetS3FolderNameForCompany), new object[1]
       {
-        (object) domain
+        domain
       })[0];
     }
 
     public void GetS3FolderNameForCompanyAsync(string domain)
     {
-      this.GetS3FolderNameForCompanyAsync(domain, (object) null);
+      this.GetS3FolderNameForCompanyAsync(domain, null);
     }
 
     public void GetS3FolderNameForCompanyAsync(string domain, object userState)
@@ -1173,7 +1173,7 @@ namespace ValreNia.WebDanceVideo
         this.GetS3FolderNameForCompanyOperationCompleted = new SendOrPostCallback(this.OnGetS3FolderNameForCompanyOperationCompleted);
       this.InvokeAsync("GetS3FolderNameForCompany", new object[1]
       {
-        (object) domain
+        domain
       }, this.GetS3FolderNameForCompanyOperationCompleted, userState);
     }
 
@@ -1182,7 +1182,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetS3FolderNameForCompanyCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetS3FolderNameForCompanyCompleted((object) this, new GetS3FolderNameForCompanyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetS3FolderNameForCompanyCompleted(this, new GetS3FolderNameForCompanyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -1191,13 +1191,13 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetRoutineVideoIdsByLocationId), new object[1]
       {
-        (object) locationId
+        locationId
       })[0];
     }
 
     public void GetRoutineVideoIdsByLocationIdAsync(string locationId)
     {
-      this.GetRoutineVideoIdsByLocationIdAsync(locationId, (object) null);
+      this.GetRoutineVideoIdsByLocationIdAsync(locationId, null);
     }
 
     public void GetRoutineVideoIdsByLocationIdAsync(string locationId, object userState)
@@ -1206,7 +1206,7 @@ namespace ValreNia.WebDanceVideo
         this.GetRoutineVideoIdsByLocationIdOperationCompleted = new SendOrPostCallback(this.OnGetRoutineVideoIdsByLocationIdOperationCompleted);
       this.InvokeAsync("GetRoutineVideoIdsByLocationId", new object[1]
       {
-        (object) locationId
+        locationId
       }, this.GetRoutineVideoIdsByLocationIdOperationCompleted, userState);
     }
 
@@ -1215,7 +1215,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetRoutineVideoIdsByLocationIdCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetRoutineVideoIdsByLocationIdCompleted((object) this, new GetRoutineVideoIdsByLocationIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetRoutineVideoIdsByLocationIdCompleted(this, new GetRoutineVideoIdsByLocationIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -1224,16 +1224,16 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetJudgeVideoStatusByLocationId), new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) locationId,
-        (object) judgeNumber
+        username,
+        password,
+        locationId,
+        judgeNumber
       })[0];
     }
 
     public void GetJudgeVideoStatusByLocationIdAsync(string username, string password, string locationId, int judgeNumber)
     {
-      this.GetJudgeVideoStatusByLocationIdAsync(username, password, locationId, judgeNumber, (object) null);
+      this.GetJudgeVideoStatusByLocationIdAsync(username, password, locationId, judgeNumber, null);
     }
 
     public void GetJudgeVideoStatusByLocationIdAsync(string username, string password, string locationId, int judgeNumber, object userState)
@@ -1242,10 +1242,10 @@ namespace ValreNia.WebDanceVideo
         this.GetJudgeVideoStatusByLocationIdOperationCompleted = new SendOrPostCallback(this.OnGetJudgeVideoStatusByLocationIdOperationCompleted);
       this.InvokeAsync("GetJudgeVideoStatusByLocationId", new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) locationId,
-        (object) judgeNumber
+        username,
+        password,
+        locationId,
+        judgeNumber
       }, this.GetJudgeVideoStatusByLocationIdOperationCompleted, userState);
     }
 
@@ -1254,7 +1254,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetJudgeVideoStatusByLocationIdCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetJudgeVideoStatusByLocationIdCompleted((object) this, new GetJudgeVideoStatusByLocationIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetJudgeVideoStatusByLocationIdCompleted(this, new GetJudgeVideoStatusByLocationIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/GetJudgeVideoStatusByVideoId", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -1263,16 +1263,16 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetJudgeVideoStatusByVideoId), new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) videoId,
-        (object) judgeNumber
+        username,
+        password,
+        videoId,
+        judgeNumber
       })[0];
     }
 
     public void GetJudgeVideoStatusByVideoIdAsync(string username, string password, string videoId, int judgeNumber)
     {
-      this.GetJudgeVideoStatusByVideoIdAsync(username, password, videoId, judgeNumber, (object) null);
+      this.GetJudgeVideoStatusByVideoIdAsync(username, password, videoId, judgeNumber, null);
     }
 
     public void GetJudgeVideoStatusByVideoIdAsync(string username, string password, string videoId, int judgeNumber, object userState)
@@ -1281,10 +1281,10 @@ namespace ValreNia.WebDanceVideo
         this.GetJudgeVideoStatusByVideoIdOperationCompleted = new SendOrPostCallback(this.OnGetJudgeVideoStatusByVideoIdOperationCompleted);
       this.InvokeAsync("GetJudgeVideoStatusByVideoId", new object[4]
       {
-        (object) username,
-        (object) password,
-        (object) videoId,
-        (object) judgeNumber
+        username,
+        password,
+        videoId,
+        judgeNumber
       }, this.GetJudgeVideoStatusByVideoIdOperationCompleted, userState);
     }
 
@@ -1293,7 +1293,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetJudgeVideoStatusByVideoIdCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetJudgeVideoStatusByVideoIdCompleted((object) this, new GetJudgeVideoStatusByVideoIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetJudgeVideoStatusByVideoIdCompleted(this, new GetJudgeVideoStatusByVideoIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapDocumentMethod("http://tempuri.org/GetStreamingServerList", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -1302,14 +1302,14 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetStreamingServerList), new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       })[0];
     }
 
     public void GetStreamingServerListAsync(string username, string password)
     {
-      this.GetStreamingServerListAsync(username, password, (object) null);
+      this.GetStreamingServerListAsync(username, password, null);
     }
 
     public void GetStreamingServerListAsync(string username, string password, object userState)
@@ -1318,8 +1318,8 @@ namespace ValreNia.WebDanceVideo
         this.GetStreamingServerListOperationCompleted = new SendOrPostCallback(this.OnGetStreamingServerListOperationCompleted);
       this.InvokeAsync("GetStreamingServerList", new object[2]
       {
-        (object) username,
-        (object) password
+        username,
+        password
       }, this.GetStreamingServerListOperationCompleted, userState);
     }
 
@@ -1328,7 +1328,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetStreamingServerListCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetStreamingServerListCompleted((object) this, new GetStreamingServerListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetStreamingServerListCompleted(this, new GetStreamingServerListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -1337,15 +1337,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetVideoInfo), new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) videoId
+        username,
+        password,
+        videoId
       })[0];
     }
 
     public void GetVideoInfoAsync(string username, string password, string videoId)
     {
-      this.GetVideoInfoAsync(username, password, videoId, (object) null);
+      this.GetVideoInfoAsync(username, password, videoId, null);
     }
 
     public void GetVideoInfoAsync(string username, string password, string videoId, object userState)
@@ -1354,9 +1354,9 @@ namespace ValreNia.WebDanceVideo
         this.GetVideoInfoOperationCompleted = new SendOrPostCallback(this.OnGetVideoInfoOperationCompleted);
       this.InvokeAsync("GetVideoInfo", new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) videoId
+        username,
+        password,
+        videoId
       }, this.GetVideoInfoOperationCompleted, userState);
     }
 
@@ -1365,7 +1365,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetVideoInfoCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetVideoInfoCompleted((object) this, new GetVideoInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetVideoInfoCompleted(this, new GetVideoInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -1374,19 +1374,19 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (SwitchRoutinesByReupload), new object[7]
       {
-        (object) username,
-        (object) password,
-        (object) domainName,
-        (object) bucketName,
-        (object) videoIdFrom,
-        (object) videoIdTo,
-        (object) exceptVideoTypes
+        username,
+        password,
+        domainName,
+        bucketName,
+        videoIdFrom,
+        videoIdTo,
+        exceptVideoTypes
       })[0];
     }
 
     public void SwitchRoutinesByReuploadAsync(string username, string password, string domainName, string bucketName, string videoIdFrom, string videoIdTo, string exceptVideoTypes)
     {
-      this.SwitchRoutinesByReuploadAsync(username, password, domainName, bucketName, videoIdFrom, videoIdTo, exceptVideoTypes, (object) null);
+      this.SwitchRoutinesByReuploadAsync(username, password, domainName, bucketName, videoIdFrom, videoIdTo, exceptVideoTypes, null);
     }
 
     public void SwitchRoutinesByReuploadAsync(string username, string password, string domainName, string bucketName, string videoIdFrom, string videoIdTo, string exceptVideoTypes, object userState)
@@ -1395,13 +1395,13 @@ namespace ValreNia.WebDanceVideo
         this.SwitchRoutinesByReuploadOperationCompleted = new SendOrPostCallback(this.OnSwitchRoutinesByReuploadOperationCompleted);
       this.InvokeAsync("SwitchRoutinesByReupload", new object[7]
       {
-        (object) username,
-        (object) password,
-        (object) domainName,
-        (object) bucketName,
-        (object) videoIdFrom,
-        (object) videoIdTo,
-        (object) exceptVideoTypes
+        username,
+        password,
+        domainName,
+        bucketName,
+        videoIdFrom,
+        videoIdTo,
+        exceptVideoTypes
       }, this.SwitchRoutinesByReuploadOperationCompleted, userState);
     }
 
@@ -1410,7 +1410,7 @@ namespace ValreNia.WebDanceVideo
       if (this.SwitchRoutinesByReuploadCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.SwitchRoutinesByReuploadCompleted((object) this, new SwitchRoutinesByReuploadCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.SwitchRoutinesByReuploadCompleted(this, new SwitchRoutinesByReuploadCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -1419,17 +1419,17 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke("SwitchRoutinesByDirectURL", new object[5]
       {
-        (object) username,
-        (object) password,
-        (object) videoIdFrom,
-        (object) videoIdTo,
-        (object) exceptVideoTypes
+        username,
+        password,
+        videoIdFrom,
+        videoIdTo,
+        exceptVideoTypes
       })[0];
     }
 
     public void SwitchRoutinesByDirectURLAsync(string username, string password, string videoIdFrom, string videoIdTo, string exceptVideoTypes)
     {
-      this.SwitchRoutinesByDirectURLAsync(username, password, videoIdFrom, videoIdTo, exceptVideoTypes, (object) null);
+      this.SwitchRoutinesByDirectURLAsync(username, password, videoIdFrom, videoIdTo, exceptVideoTypes, null);
     }
 
     public void SwitchRoutinesByDirectURLAsync(string username, string password, string videoIdFrom, string videoIdTo, string exceptVideoTypes, object userState)
@@ -1438,11 +1438,11 @@ namespace ValreNia.WebDanceVideo
         this.SwitchRoutinesByDirectURLOperationCompleted = new SendOrPostCallback(this.OnSwitchRoutinesByDirectURLOperationCompleted);
       this.InvokeAsync("SwitchRoutinesByDirectURL", new object[5]
       {
-        (object) username,
-        (object) password,
-        (object) videoIdFrom,
-        (object) videoIdTo,
-        (object) exceptVideoTypes
+        username,
+        password,
+        videoIdFrom,
+        videoIdTo,
+        exceptVideoTypes
       }, this.SwitchRoutinesByDirectURLOperationCompleted, userState);
     }
 
@@ -1451,7 +1451,7 @@ namespace ValreNia.WebDanceVideo
       if (this.SwitchRoutinesByDirectURLCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.SwitchRoutinesByDirectURLCompleted((object) this, new SwitchRoutinesByDirectURLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.SwitchRoutinesByDirectURLCompleted(this, new SwitchRoutinesByDirectURLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     [SoapHeader("SyncCredentialValue")]
@@ -1460,15 +1460,15 @@ namespace ValreNia.WebDanceVideo
     {
       return (string) this.Invoke(nameof (GetVideosListForBRAVOVEL), new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) locationId
+        username,
+        password,
+        locationId
       })[0];
     }
 
     public void GetVideosListForBRAVOVELAsync(string username, string password, string locationId)
     {
-      this.GetVideosListForBRAVOVELAsync(username, password, locationId, (object) null);
+      this.GetVideosListForBRAVOVELAsync(username, password, locationId, null);
     }
 
     public void GetVideosListForBRAVOVELAsync(string username, string password, string locationId, object userState)
@@ -1477,9 +1477,9 @@ namespace ValreNia.WebDanceVideo
         this.GetVideosListForBRAVOVELOperationCompleted = new SendOrPostCallback(this.OnGetVideosListForBRAVOVELOperationCompleted);
       this.InvokeAsync("GetVideosListForBRAVOVEL", new object[3]
       {
-        (object) username,
-        (object) password,
-        (object) locationId
+        username,
+        password,
+        locationId
       }, this.GetVideosListForBRAVOVELOperationCompleted, userState);
     }
 
@@ -1488,7 +1488,7 @@ namespace ValreNia.WebDanceVideo
       if (this.GetVideosListForBRAVOVELCompleted == null)
         return;
       InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-      this.GetVideosListForBRAVOVELCompleted((object) this, new GetVideosListForBRAVOVELCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      this.GetVideosListForBRAVOVELCompleted(this, new GetVideosListForBRAVOVELCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
     }
 
     public new void CancelAsync(object userState)
