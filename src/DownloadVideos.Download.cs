@@ -27,8 +27,7 @@ namespace ValreNia
                     var filesToTransfer = new List<TransferFileDetails>();
                     videosInGridToDownload.ForEach(videoInGrid => {
                         var video = currentVideosList.Find(c => c.VideoID == videoInGrid.VideoID);
-                        var transferFile = GetFileToTransfer(video, videoInGrid.IsPerformanceVideo, videoInGrid.JudgeNumber, videoInGrid.DirectVideoPath);
-                        filesToTransfer.Add(transferFile);
+                        filesToTransfer.Add(GetFileToTransfer(video, videoInGrid.IsPerformanceVideo, videoInGrid.JudgeNumber, videoInGrid.DirectVideoPath));
                     });
 
                     currentTransferStatus = new TransferStatus { TotalFilesToUpload = filesToTransfer.Count};

@@ -140,8 +140,7 @@ namespace ValreNia
                 {
                     if(canShowPerformanceVideo && video.HasPerformanceVideo)
                     {
-                        var videoName = video.RoutineTitle;
-                        videosInGrid.Add(new VideoInGrid { VideoName = videoName, Selected = false, Status = GetStatusOfVideo(video, true, 0), VideoID = video.VideoID, IsPerformanceVideo = true, JudgeNumber = 0});
+                        videosInGrid.Add(new VideoInGrid { VideoName = video.RoutineTitle, Selected = false, Status = GetStatusOfVideo(video, true, 0), VideoID = video.VideoID, IsPerformanceVideo = true, JudgeNumber = 0});
                     } 
                     for (int judgeIdx = 0; judgeIdx < video.JudgeNumbers.Count; judgeIdx++)
                     {
